@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Theme_Builder
+{
+    public partial class EditColor : UserControl
+    {
+        public EditColor()
+        {
+            InitializeComponent();
+        }
+
+        public Color Color
+        {
+            get { return this.panelColor.BackColor; }
+            set { this.panelColor.BackColor = value; }
+        }
+
+        public OfficeOpenXMLInterop.CT_SolidColorFillProperties SolidFill
+        {
+            get { return GetSolidFill(); }
+            set { SetSolidFill(value); }
+        }
+
+        private OfficeOpenXMLInterop.CT_SolidColorFillProperties GetSolidFill()
+        {
+            OfficeOpenXMLInterop.CT_SolidColorFillProperties solidFill =
+                new OfficeOpenXMLInterop.CT_SolidColorFillProperties();
+
+            if (this.comboBoxColorChooser.Text != "Custom Color"
+                && this.comboBoxColorChooser.Text != "System Color")
+            {
+                solidFill.schemeClr = new OfficeOpenXMLInterop.CT_SchemeColor();
+                // The cast relies on the chooser's item order matching the numeric values of
+                // ST_SchemeColorVal, so reordering either list breaks reading and writing.
+                solidFill.schemeClr.val = (OfficeOpenXMLInterop.ST_SchemeColorVal)this.comboBoxColorChooser.SelectedIndex;
+
+                ColorMods colorModifications = GetColorMods();
+
+                Converters.ParseModifications(ref solidFill.schemeClr, colorModifications);
+            }
+            
+            return solidFill;
+        } 
+
+        private ColorMods GetColorMods()
+        {
+            return this.editColorMods1.ColorModifications;
+        }
+
+        private void SetSolidFill(OfficeOpenXMLInterop.CT_SolidColorFillProperties fill)
+        {
+            if (fill.schemeClr != null)
+            {
+                // Setting SelectedIndex raises SelectedIndexChanged, which updates which editors
+                // are visible. Fills without a scheme colour leave the control unchanged.
+                this.comboBoxColorChooser.SelectedIndex = (int)fill.schemeClr.val;
+
+                this.editColorMods1.ColorModifications = Converters.GetColorModifications(fill.schemeClr);
+            }
+        }
+
+        private void panelColor_Click(object sender, EventArgs e)
+        {
+            colorDialog1.Color = panelColor.BackColor;
+
+            if (colorDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                panelColor.BackColor = colorDialog1.Color;
+            }
+        }
+
+        private void comboBoxColorChooser_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index 1 is System Color and index 2 is Custom Color in the chooser list.
+            panelColor.Visible = (comboBoxColorChooser.SelectedIndex == 2);
+            comboBoxSystemColor.Visible = (comboBoxColorChooser.SelectedIndex == 1);
+            editColorMods1.Enabled = (comboBoxColorChooser.SelectedIndex != 2);
+
+            // White counts as no custom colour picked yet, so choosing Custom Color opens the
+            // dialog at once.
+            if (comboBoxColorChooser.SelectedIndex == 2 && panelColor.BackColor == Color.White)
+                panelColor_Click(null, null);
+        }
+    }
+}

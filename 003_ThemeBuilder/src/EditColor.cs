@@ -9,6 +9,7 @@ namespace Theme_Builder
         public EditColor()
         {
             InitializeComponent();
+            comboBoxSystemColor.SelectedIndex = 0;
         }
 
         public Color Color
@@ -40,6 +41,18 @@ namespace Theme_Builder
 
                 Converters.ParseModifications(ref solidFill.schemeClr, colorModifications);
             }
+            else if (this.comboBoxColorChooser.Text == "Custom Color")
+            {
+                solidFill.srgbClr = new OfficeOpenXMLInterop.CT_SRgbColor();
+                solidFill.srgbClr.val = Converters.ColorToByteRBG(this.panelColor.BackColor);
+            }
+            else
+            {
+                // The system colour list follows the order of ST_SystemColorVal.
+                solidFill.sysClr = new OfficeOpenXMLInterop.CT_SystemColor();
+                solidFill.sysClr.val = (OfficeOpenXMLInterop.ST_SystemColorVal)this.comboBoxSystemColor.SelectedIndex;
+                Converters.ParseModifications(ref solidFill.sysClr, GetColorMods());
+            }
             
             return solidFill;
         } 
@@ -54,10 +67,24 @@ namespace Theme_Builder
             if (fill.schemeClr != null)
             {
                 // Setting SelectedIndex raises SelectedIndexChanged, which updates which editors
-                // are visible. Fills without a scheme colour leave the control unchanged.
+                // are visible. Fills without a scheme, RGB or system colour leave the control
+                // unchanged.
                 this.comboBoxColorChooser.SelectedIndex = (int)fill.schemeClr.val;
 
                 this.editColorMods1.ColorModifications = Converters.GetColorModifications(fill.schemeClr);
+            }
+            else if (fill.srgbClr != null)
+            {
+                // The swatch is set first: Custom Color opens the colour dialog while the swatch
+                // is still the named colour White.
+                this.panelColor.BackColor = Converters.ByteRGBToColor(fill.srgbClr.val);
+                this.comboBoxColorChooser.SelectedIndex = 2;
+            }
+            else if (fill.sysClr != null)
+            {
+                this.comboBoxSystemColor.SelectedIndex = (int)fill.sysClr.val;
+                this.comboBoxColorChooser.SelectedIndex = 1;
+                this.editColorMods1.ColorModifications = Converters.GetColorModifications(fill.sysClr);
             }
         }
 

@@ -73,11 +73,11 @@ namespace Theme_Builder
                 OfficeOpenXMLInterop.CT_SchemeColor color1 = new OfficeOpenXMLInterop.CT_SchemeColor();
                 OfficeOpenXMLInterop.CT_SchemeColor color2 = new OfficeOpenXMLInterop.CT_SchemeColor();
 
-                // Both duotone colours are built on bg1 and differ only by their modifications,
+                // Both duotone colours are built on phClr and differ only by their modifications,
                 // which is also what the swatches preview on top of placeholderColor.
-                color1.val = OfficeOpenXMLInterop.ST_SchemeColorVal.bg1;
+                color1.val = OfficeOpenXMLInterop.ST_SchemeColorVal.phClr;
                 Converters.ParseModifications(ref color1, color1Mods);
-                color2.val = OfficeOpenXMLInterop.ST_SchemeColorVal.bg1;
+                color2.val = OfficeOpenXMLInterop.ST_SchemeColorVal.phClr;
                 Converters.ParseModifications(ref color2, color2Mods);
 
                 // Order matters: SetImageFill reads index 0 back into color1Mods and index 1 into

@@ -367,7 +367,7 @@ namespace Theme_Builder {
                 OfficeOpenXMLInterop.CT_ReflectionEffect reflectionEffect = new OfficeOpenXMLInterop.CT_ReflectionEffect();
                 // SelectedItem is null while nothing is selected, so this line throws in that
                 // case.
-                reflectionEffect.algn = this.ConvertAlignment(this.comboBoxAlignment.SelectedItem.ToString());
+                reflectionEffect.algn = ConvertAlignment(this.comboBoxAlignment.SelectedItem.ToString());
                 // Points to EMU at 12700 per point, e.g. 4 pt becomes 50800. The cast truncates
                 // toward zero.
                 reflectionEffect.blurRad = (long) (float.Parse(this.textBoxBlurRad.Text) * 12700f);
@@ -403,7 +403,7 @@ namespace Theme_Builder {
             set {
                 // ConvertAlignmentToPosition returns -1 for an unlisted value, which clears the
                 // selection.
-                this.comboBoxAlignment.SelectedIndex = this.ConvertAlignmentToPosition(value.algn);
+                this.comboBoxAlignment.SelectedIndex = ConvertAlignmentToPosition(value.algn);
                 this.checkBoxRotateWithShape.Checked = value.rotWithShape;
                 // ToString and float.Parse both use the current culture, so text written here
                 // parses back in the getter under the same culture.
@@ -436,7 +436,7 @@ namespace Theme_Builder {
         /// Maps a list item's text to the alignment enum. The strings must match the Items texts in
         /// InitializeComponent exactly. Any other text throws.
         /// </summary>
-        private OfficeOpenXMLInterop.ST_RectAlignment ConvertAlignment(string alignment) {
+        internal static OfficeOpenXMLInterop.ST_RectAlignment ConvertAlignment(string alignment) {
             switch (alignment) {
                 case "Bottom":
                     return OfficeOpenXMLInterop.ST_RectAlignment.b;
@@ -472,7 +472,7 @@ namespace Theme_Builder {
         /// Inverse of ConvertAlignment. Each index must match the position of the same text in the
         /// Items array, which runs from Bottom at 0 to Top Right at 8.
         /// </summary>
-        private int ConvertAlignmentToPosition(OfficeOpenXMLInterop.ST_RectAlignment alignment) {
+        internal static int ConvertAlignmentToPosition(OfficeOpenXMLInterop.ST_RectAlignment alignment) {
             switch (alignment) {
                 case OfficeOpenXMLInterop.ST_RectAlignment.b:
                     return 0;

@@ -52,7 +52,7 @@ namespace Theme_Builder
             OfficeOpenXMLInterop.CT_GradientStop stop = new OfficeOpenXMLInterop.CT_GradientStop();
             stop.pos = 0;
             stop.schemeClr = new OfficeOpenXMLInterop.CT_SchemeColor();
-            stop.schemeClr.val = OfficeOpenXMLInterop.ST_SchemeColorVal.bg1;
+            stop.schemeClr.val = OfficeOpenXMLInterop.ST_SchemeColorVal.phClr;
             GradientStop gradStop1 = new GradientStop();
             gradStop1.Number = 1;
             gradStop1.Stop = stop;
@@ -61,7 +61,7 @@ namespace Theme_Builder
             stop = new OfficeOpenXMLInterop.CT_GradientStop();
             stop.pos = 100000;
             stop.schemeClr = new OfficeOpenXMLInterop.CT_SchemeColor();
-            stop.schemeClr.val = OfficeOpenXMLInterop.ST_SchemeColorVal.bg1;
+            stop.schemeClr.val = OfficeOpenXMLInterop.ST_SchemeColorVal.phClr;
             GradientStop gradStop2 = new GradientStop();
             gradStop2.Number = 2;
             gradStop2.Stop = stop;
@@ -251,7 +251,7 @@ namespace Theme_Builder
         {
             if (gs.Stop.schemeClr != null)
             {
-                if (gs.Stop.schemeClr.val == OfficeOpenXMLInterop.ST_SchemeColorVal.bg1)
+                if (gs.Stop.schemeClr.val == OfficeOpenXMLInterop.ST_SchemeColorVal.phClr)
                 return Converters.GetColorModifications(gs.Stop.schemeClr);
             }
 
@@ -270,7 +270,7 @@ namespace Theme_Builder
             if (gs.Stop.schemeClr != null)
             {
                 // stops using this scheme color take the placeholder color
-                if (gs.Stop.schemeClr.val == OfficeOpenXMLInterop.ST_SchemeColorVal.bg1)
+                if (gs.Stop.schemeClr.val == OfficeOpenXMLInterop.ST_SchemeColorVal.phClr)
                 {
                     // Stored values are thousandths of a percent; dividing by 1000 gives the
                     // percent scale ColorMods uses, so 50000 becomes 50.

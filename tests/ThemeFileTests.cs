@@ -18,6 +18,11 @@ namespace ThemeBuilder.Tests
             return writer.ToString();
         }
 
+        internal static CT_OfficeStyleSheet Copy(CT_OfficeStyleSheet theme)
+        {
+            return (CT_OfficeStyleSheet)new XmlSerializer(typeof(CT_OfficeStyleSheet)).Deserialize(new StringReader(Xml(theme)));
+        }
+
         internal static string TempFile(string extension)
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
@@ -80,7 +85,7 @@ namespace ThemeBuilder.Tests
             string imageFile = TempFile(".png");
             byte[] bytes = { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3, 4, 5 };
             File.WriteAllBytes(imageFile, bytes);
-            CT_OfficeStyleSheet theme = new XmlSerializer(typeof(CT_OfficeStyleSheet)).Deserialize(new StringReader(Xml(MinOssUtil.VerifyComplete(null)))) as CT_OfficeStyleSheet;
+            CT_OfficeStyleSheet theme = Copy(MinOssUtil.VerifyComplete(null));
             CT_BlipFillProperties imageFill = new CT_BlipFillProperties { blip = new CT_Blip { embed = imageFile }, stretch = new CT_StretchInfoProperties() };
             theme.themeElements.fmtScheme.bgFillStyleLst.Items[2] = imageFill;
             string file = TempFile(".thmx");

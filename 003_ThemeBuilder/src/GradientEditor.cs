@@ -364,6 +364,10 @@ namespace Theme_Builder
             lock (comboBoxGradStops)
             {
                 gs = (GradientStop)this.comboBoxGradStops.SelectedItem;
+                // Under Mono, removing the selected stop clears the selection and raises this
+                // event with no stop selected.
+                if (gs == null)
+                    return;
                 // Setting Value raises numericUpDownStopPos_ValueChanged, which syncs the track
                 // bar and writes the position straight back to the stop. For example, pos 37500
                 // shows as 37.5 and is stored again as 37500.

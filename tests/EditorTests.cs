@@ -20,6 +20,12 @@ namespace ThemeBuilder.Tests
             return color;
         }
 
+        static void TypeAndLeave(TextBox box, string text)
+        {
+            box.Text = text;
+            Assert.NotNull(Ui.WhenModal(() => Ui.Call(box, "OnValidating", new CancelEventArgs()), message => message.Close()));
+        }
+
         [Fact]
         public void SolidFillKeepsSchemeColourModificationsAndCustomAndSystemColours()
         {
@@ -97,6 +103,55 @@ namespace ThemeBuilder.Tests
             CT_GradientFillProperties fill = editor.GradientFill;
             Assert.Equal(new[] { 0, 100000 }, fill.gsLst.Select(stop => stop.pos));
             Assert.All(fill.gsLst, stop => Assert.Equal(ST_SchemeColorVal.phClr, stop.schemeClr.val));
+        }
+
+        [Fact]
+        public void GradientTakesDirectColourStopsAPathWithoutRectangleAndFractionalModifications()
+        {
+            GradientEditor editor = new GradientEditor();
+            CT_SRgbColor orange = new CT_SRgbColor { val = new byte[] { 0xFF, 0x80, 0x00 } };
+            editor.GradientFill = new CT_GradientFillProperties
+            {
+                gsLst = new[] { new CT_GradientStop { pos = 0, schemeClr = new CT_SchemeColor { val = ST_SchemeColorVal.phClr } }, new CT_GradientStop { pos = 100000, srgbClr = orange } },
+                path = new CT_PathShadeProperties { path = ST_PathShadeType.rect, pathSpecified = true },
+            };
+            ComboBox stops = Ui.Get<ComboBox>(editor, "comboBoxGradStops");
+
+            Ui.Call(editor, "buttonAddStop_Click", null, EventArgs.Empty);
+            stops.SelectedIndex = 2;
+            Assert.Null(Ui.WhenModal(() => Ui.Call(editor, "panelColor_Click", null, EventArgs.Empty), dialog => dialog.DialogResult = DialogResult.OK));
+            CT_GradientFillProperties fill = editor.GradientFill;
+            Assert.Equal(orange.val, fill.gsLst[2].srgbClr.val);
+            Assert.Null(fill.gsLst[2].srgbClr.alpha);
+            Assert.Equal(ST_PathShadeType.rect, fill.path.path);
+            Assert.Equal(0, fill.path.fillToRect.l);
+
+            stops.SelectedIndex = 0;
+            Ui.WhenModal(() => Ui.Call(editor, "panelColor_Click", null, EventArgs.Empty), dialog =>
+            {
+                Ui.Get<NumericUpDown[]>(Ui.Get<EditColorMods>(dialog, "editColorMods"), "inputs")[1].Value = 37.5m;
+                dialog.DialogResult = DialogResult.OK;
+            });
+            Assert.Equal(37500, editor.GradientFill.gsLst[0].schemeClr.tint.val);
+        }
+
+        [Fact]
+        public void BoxesPutBackADefaultForTextThatIsNotANumber()
+        {
+            EditReflection reflection = new EditReflection();
+            reflection.Reflection = new CT_ReflectionEffect();
+            TypeAndLeave(Ui.Get<TextBox>(reflection, "textBoxScaleY"), "abc");
+            Assert.Equal(100000, reflection.Reflection.sy);
+
+            GradientEditor gradient = new GradientEditor();
+            Ui.Get<ComboBox>(gradient, "comboBoxGradType").SelectedIndex = 2;
+            TypeAndLeave(Ui.Get<TextBox>(gradient, "textBoxTopRect"), "");
+            Assert.Equal(0, gradient.GradientFill.path.fillToRect.t);
+
+            EditImage image = new EditImage();
+            Ui.Get<CheckBox>(image, "checkBoxTile").Checked = true;
+            TypeAndLeave(Ui.Get<TextBox>(image, "textBoxOffsetX"), "x");
+            Assert.Equal(0, image.ImageFill.tile.tx);
         }
 
         [Fact]
@@ -235,6 +290,13 @@ namespace ThemeBuilder.Tests
             editScene.Scene3D = new CT_Scene3D { camera = new CT_Camera { prst = ST_PresetCameraType.perspectiveHeroicLeftFacing } };
             Assert.Equal(ST_PresetCameraType.perspectiveHeroicLeftFacing, editScene.Scene3D.camera.prst);
             Assert.Null(editScene.Scene3D.camera.rot);
+
+            editScene.Scene3D = new CT_Scene3D { camera = new CT_Camera { prst = ST_PresetCameraType.orthographicFront }, lightRig = new CT_LightRig() };
+            scene = editScene.Scene3D;
+            Assert.Equal(0, scene.camera.rot.lat);
+            Assert.Equal(0, scene.camera.rot.lon);
+            Assert.False(scene.camera.fovSpecified);
+            Assert.Null(scene.lightRig.rot);
         }
 
         [Fact]
@@ -272,6 +334,7 @@ namespace ThemeBuilder.Tests
             Assert.True(darker.GetBrightness() < color.GetBrightness() * 0.6);
             Assert.Equal(color.GetHue(), darker.GetHue(), 0);
             Assert.Equal(100, Converters.ModifyColor(color, new ColorMods { redMod = 50 }).R);
+            Assert.Equal(Color.FromArgb(255, 207, 129).ToArgb(), Converters.ModifyColor(Color.FromArgb(255, 128, 128), new ColorMods { hueMod = 10 }).ToArgb());
 
             CT_SchemeColor scheme = new CT_SchemeColor();
             Converters.ParseModifications(ref scheme, new ColorMods { tint = 37.5, hueMod = 100 });

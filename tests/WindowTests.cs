@@ -42,8 +42,10 @@ namespace ThemeBuilder.Tests
                 Ui.Get<CheckBox>(form, "checkBoxScene").Checked = true;
                 entries.SelectedIndex = 4;
                 Ui.Get<NumericUpDown>(Ui.Get<EditLineStyle>(form, "editLineStyle"), "numericUpDownWeight").Value = 2.5m;
+                entries.SelectedIndex = 2;
+                Ui.Get<TextBox>(Ui.Get<GradientEditor>(form, "gradientEditor"), "textBoxLeftRect").Text = "xyz";
 
-                form.SaveTheme(file);
+                Assert.NotNull(Ui.WhenModal(() => form.SaveTheme(file), message => message.Close()));
 
                 Assert.Equal("Theme Builder - " + Path.GetFileName(file), form.Text);
                 Ui.Call(form, "newToolStripMenuItem_Click", null, EventArgs.Empty);
@@ -58,6 +60,7 @@ namespace ThemeBuilder.Tests
                 CT_StyleMatrix fmtScheme = Ui.Get<CT_OfficeStyleSheet>(form, "theme").themeElements.fmtScheme;
                 Assert.Equal(31750, fmtScheme.lnStyleLst[1].w);
                 Assert.IsType<CT_GradientFillProperties>(fmtScheme.fillStyleLst.Items[0]);
+                Assert.Equal(0, ((CT_GradientFillProperties)fmtScheme.fillStyleLst.Items[2]).path.fillToRect.l);
                 Assert.NotNull(fmtScheme.effectStyleLst[0].scene3d);
                 Assert.Null(fmtScheme.effectStyleLst[1].scene3d);
                 Assert.NotNull(fmtScheme.effectStyleLst[2].sp3d);

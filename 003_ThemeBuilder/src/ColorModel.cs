@@ -45,9 +45,11 @@ namespace Theme_Builder
         public void RotateHue(double degrees)
         {
             // A value of 1.0 is a full turn: 0.5 adds 127 steps. C# % keeps the sign, so a
-            // negative rotation can leave m_hue negative until HueToRGB adds HLSMAX back.
+            // negative rotation adds HLSMAX back to keep m_hue on the wheel.
             int hue = m_hue + (int)(degrees * HLSMAX);
             m_hue = hue % HLSMAX;
+            if (m_hue < 0)
+                m_hue += HLSMAX;
         }
 
         public void ModLum(double mod)

@@ -262,6 +262,7 @@ namespace Theme_Builder
             this.textBoxScaleY.Size = new System.Drawing.Size(36, 20);
             this.textBoxScaleY.TabIndex = 8;
             this.textBoxScaleY.Text = "100";
+            this.textBoxScaleY.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Scale);
             // 
             // label8
             // 
@@ -288,6 +289,7 @@ namespace Theme_Builder
             this.textBoxScaleX.Size = new System.Drawing.Size(36, 20);
             this.textBoxScaleX.TabIndex = 5;
             this.textBoxScaleX.Text = "100";
+            this.textBoxScaleX.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Scale);
             // 
             // label5
             // 
@@ -305,6 +307,7 @@ namespace Theme_Builder
             this.textBoxOffsetY.Size = new System.Drawing.Size(36, 20);
             this.textBoxOffsetY.TabIndex = 3;
             this.textBoxOffsetY.Text = "0";
+            this.textBoxOffsetY.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
             // 
             // label4
             // 
@@ -322,6 +325,7 @@ namespace Theme_Builder
             this.textBoxOffsetX.Size = new System.Drawing.Size(36, 20);
             this.textBoxOffsetX.TabIndex = 1;
             this.textBoxOffsetX.Text = "0";
+            this.textBoxOffsetX.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
             // 
             // label3
             // 

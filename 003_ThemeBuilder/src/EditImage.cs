@@ -152,16 +152,16 @@ namespace Theme_Builder
                         imageFill.tile.flip = OfficeOpenXMLInterop.ST_TileFlipMode.xy;
                         break;
                 }
-                // The text boxes hold whole percentages and the fill stores thousandths, so "100"
-                // becomes 100000. int.Parse throws on empty or non-numeric text, and values above
-                // 2147483 overflow the multiplication without an exception.
-                imageFill.tile.sx = int.Parse(textBoxScaleX.Text) * 1000;
+                // The text boxes hold percentages and the fill stores thousandths, so "100"
+                // becomes 100000. Their validation puts back a default for empty or non-numeric
+                // text.
+                imageFill.tile.sx = (int)(Math.Round(double.Parse(textBoxScaleX.Text) * 1000));
                 imageFill.tile.sxSpecified = true;
-                imageFill.tile.sy = int.Parse(textBoxScaleY.Text) * 1000;
+                imageFill.tile.sy = (int)(Math.Round(double.Parse(textBoxScaleY.Text) * 1000));
                 imageFill.tile.sySpecified = true;
-                imageFill.tile.tx = int.Parse(textBoxOffsetX.Text) * 1000;
+                imageFill.tile.tx = (int)(Math.Round(double.Parse(textBoxOffsetX.Text) * 1000));
                 imageFill.tile.txSpecified = true;
-                imageFill.tile.ty = int.Parse(textBoxOffsetY.Text) * 1000;
+                imageFill.tile.ty = (int)(Math.Round(double.Parse(textBoxOffsetY.Text) * 1000));
                 imageFill.tile.tySpecified = true;
             }
             else
@@ -459,6 +459,7 @@ namespace Theme_Builder
                 color1Mods = colorPicker.ColorModifications;
                 UpdateColors();
             }
+            colorPicker.Dispose();
         }
 
         private void panelColor1_Paint(object sender, PaintEventArgs e)
@@ -477,6 +478,7 @@ namespace Theme_Builder
 
             SolidBrush brush = new SolidBrush(finalColor);
             g.FillRectangle(brush, clipRect);
+            brush.Dispose();
             g.Dispose();
         }
 
@@ -489,6 +491,7 @@ namespace Theme_Builder
                 color2Mods = colorPicker.ColorModifications;
                 UpdateColors();
             }
+            colorPicker.Dispose();
         }
 
         private void panelColor2_Paint(object sender, PaintEventArgs e)
@@ -503,6 +506,7 @@ namespace Theme_Builder
 
             SolidBrush brush = new SolidBrush(finalColor);
             g.FillRectangle(brush, clipRect);
+            brush.Dispose();
             g.Dispose();
         }
         #endregion

@@ -20,10 +20,10 @@ namespace Theme_Builder {
             this.textBoxBlurRad = base.AddTextBox("Blur Radius:", "(Pt.)", new CancelEventHandler(Validation.Validate_PositiveNumber));
             this.textBoxDist = base.AddTextBox("Offset Distance:", "(Pt.)", new CancelEventHandler(Validation.Validate_PositiveNumber));
             this.textBoxDir = base.AddTextBox("Offset Direction:", "(0-360)", new CancelEventHandler(Validation.Validate_BetweenZeroAnd360));
-            this.textBoxScaleX = base.AddTextBox("Scale X:", "%", null);
-            this.textBoxScaleY = base.AddTextBox("Scale Y:", "%", null);
-            this.textBoxSkewX = base.AddTextBox("Skew X:", "", new CancelEventHandler(Validation.Validate_PositiveNumber));
-            this.textBoxSkewY = base.AddTextBox("Skew Y:", "", new CancelEventHandler(Validation.Validate_PositiveNumber));
+            this.textBoxScaleX = base.AddTextBox("Scale X:", "%", new CancelEventHandler(Validation.Validate_Scale));
+            this.textBoxScaleY = base.AddTextBox("Scale Y:", "%", new CancelEventHandler(Validation.Validate_Scale));
+            this.textBoxSkewX = base.AddTextBox("Skew X:", "", new CancelEventHandler(Validation.Validate_Number));
+            this.textBoxSkewY = base.AddTextBox("Skew Y:", "", new CancelEventHandler(Validation.Validate_Number));
             this.comboBoxAlignment = base.AddRow("Alignment:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Size = new Size(105, 21) }, "");
             this.comboBoxAlignment.Items.AddRange(new object[] { "Bottom", "Bottom Left", "Bottom Right", "Center", "Left", "Right", "Top", "Top Left", "Top Right" });
             this.checkBoxRotateWithShape = base.AddRow("", new CheckBox { AutoSize = true, Text = "Rotate With Shape" }, "");

@@ -181,7 +181,7 @@ namespace Theme_Builder {
             this.textBoxSkewX.Size = new System.Drawing.Size(0x2b, 20);
             this.textBoxSkewX.TabIndex = 10;
             this.textBoxSkewX.Text = "0";
-            this.textBoxSkewX.Validating += new CancelEventHandler(Validation.Validate_PositiveNumber);
+            this.textBoxSkewX.Validating += new CancelEventHandler(Validation.Validate_Number);
             this.label7.AutoSize = true;
             this.label7.Location = new System.Drawing.Point(0xf9, 0x97);
             this.label7.Name = "label7";
@@ -193,7 +193,7 @@ namespace Theme_Builder {
             this.textBoxSkewY.Size = new System.Drawing.Size(0x2b, 20);
             this.textBoxSkewY.TabIndex = 12;
             this.textBoxSkewY.Text = "0";
-            this.textBoxSkewY.Validating += new CancelEventHandler(Validation.Validate_PositiveNumber);
+            this.textBoxSkewY.Validating += new CancelEventHandler(Validation.Validate_Number);
             this.label8.AutoSize = true;
             this.label8.Location = new System.Drawing.Point(0x27, 0x7d);
             this.label8.Name = "label8";
@@ -205,6 +205,7 @@ namespace Theme_Builder {
             this.textBoxScaleX.Size = new System.Drawing.Size(0x2b, 20);
             this.textBoxScaleX.TabIndex = 9;
             this.textBoxScaleX.Text = "100";
+            this.textBoxScaleX.Validating += new CancelEventHandler(Validation.Validate_Scale);
             this.label9.AutoSize = true;
             this.label9.Location = new System.Drawing.Point(0x27, 0x97);
             this.label9.Name = "label9";
@@ -216,6 +217,7 @@ namespace Theme_Builder {
             this.textBoxScaleY.Size = new System.Drawing.Size(0x2b, 20);
             this.textBoxScaleY.TabIndex = 11;
             this.textBoxScaleY.Text = "100";
+            this.textBoxScaleY.Validating += new CancelEventHandler(Validation.Validate_Scale);
             this.comboBoxAlignment.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxAlignment.FormattingEnabled = true;
             object[] items = new object[] { "Bottom", "Bottom Left", "Bottom Right", "Center", "Left", "Right", "Top", "Top Left", "Top Right" };

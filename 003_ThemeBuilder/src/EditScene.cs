@@ -84,8 +84,8 @@ namespace Theme_Builder
                     // Setting SelectedIndex raises SelectedIndexChanged, which enables or disables
                     // the X/Y/Z boxes before their text is filled in.
                     comboBoxRotation.SelectedIndex = ParseCamera(value.camera.prst);
-                    // For any other preset, or when rot is absent, the X/Y/Z boxes keep their
-                    // earlier text.
+                    // For any other preset, or when rot is absent, the X/Y/Z boxes are reset
+                    // to 0.
                     if (value.camera.prst == ST_PresetCameraType.orthographicFront && value.camera.rot != null)
                     {
                         // Float division turns the stored units back into degrees, for example
@@ -95,11 +95,21 @@ namespace Theme_Builder
                         textBoxLon.Text = (value.camera.rot.lon / 60000f).ToString();
                         textBoxRev.Text = (value.camera.rot.rev / 60000f).ToString();
                     }
-                    // When fov is not specified, the perspective box is left as it was rather than
-                    // reset to 0.
+                    else
+                    {
+                        textBoxLat.Text = "0";
+                        textBoxLon.Text = "0";
+                        textBoxRev.Text = "0";
+                    }
+                    // When fov is not specified, the perspective box is reset to 0, which writes
+                    // no fov.
                     if (value.camera.fovSpecified)
                     {
                         textBoxFoV.Text = (value.camera.fov / 60000f).ToString();
+                    }
+                    else
+                    {
+                        textBoxFoV.Text = "0";
                     }
                 }
                 if (value.lightRig != null)
@@ -111,6 +121,10 @@ namespace Theme_Builder
                         // Only rev is read back. lat and lon of the light rotation are not shown
                         // anywhere.
                         textBoxAngle.Text = (value.lightRig.rot.rev / 60000f).ToString();
+                    }
+                    else
+                    {
+                        textBoxAngle.Text = "0";
                     }
                 }
             }

@@ -163,6 +163,8 @@ namespace Theme_Builder
 
         internal void SaveTheme(string themeFile)
         {
+            // A menu takes no focus, so the boxes are validated here before they are read.
+            ValidateChildren();
             StoreEntry();
             OpenSave.Instance.WriteTheme(themeFile, theme);
             filename = themeFile;

@@ -122,8 +122,8 @@ namespace Theme_Builder
                 gradFill.path.pathSpecified = true;
                 gradFill.path.fillToRect = new OfficeOpenXMLInterop.CT_RelativeRect();
                 // The text boxes hold percents and the file stores thousandths, so "100" becomes
-                // 100000. double.Parse throws on empty or non-numeric text and uses the current
-                // culture's decimal separator.
+                // 100000. Validate_Number puts back 0 for empty or non-numeric text; double.Parse
+                // uses the current culture's decimal separator.
                 gradFill.path.fillToRect.b = (int)(Math.Round(double.Parse(textBoxBottomRect.Text)*1000)) ;
                 gradFill.path.fillToRect.r = (int)(Math.Round(double.Parse(textBoxRightRect.Text)*1000));
                 gradFill.path.fillToRect.t = (int)(Math.Round(double.Parse(textBoxTopRect.Text)*1000));
@@ -192,6 +192,9 @@ namespace Theme_Builder
             // Non linear (circle or rect)
             else if (gradFill.path != null)
             {
+                // A path without a fill rectangle shows the all-zero rectangle, its default.
+                if (gradFill.path.fillToRect == null)
+                    gradFill.path.fillToRect = new OfficeOpenXMLInterop.CT_RelativeRect();
                 // Radial (circle)
                 if (gradFill.path.path == OfficeOpenXMLInterop.ST_PathShadeType.circle)
                 {
@@ -440,6 +443,15 @@ namespace Theme_Builder
                         newStop.schemeClr.blueMod.val = lastStop.schemeClr.blueMod.val;
                     }
                 }
+                else
+                {
+                    // Colours of another kind are never changed in place here, so they are shared.
+                    newStop.scrgbClr = lastStop.scrgbClr;
+                    newStop.srgbClr = lastStop.srgbClr;
+                    newStop.hslClr = lastStop.hslClr;
+                    newStop.sysClr = lastStop.sysClr;
+                    newStop.prstClr = lastStop.prstClr;
+                }
                 // New stops always start at the far end (100%) whatever the last stop's position.
                 newStop.pos = 100000;
 
@@ -504,12 +516,12 @@ namespace Theme_Builder
 
         private void panelColor_Click(object sender, EventArgs e)
         {
-            ColorPickerExpanded dlg = new ColorPickerExpanded();
             GradientStop gs = (GradientStop)this.comboBoxGradStops.SelectedItem;
 
-            // Ignore clicks unless we have a stop selected
-            if (gs == null)
+            // Ignore clicks unless we have a stop with a scheme color selected
+            if (gs == null || gs.Stop.schemeClr == null)
                 return;
+            ColorPickerExpanded dlg = new ColorPickerExpanded();
 
             // Only stops using the placeholder scheme color carry modifications into the dialog;
             // any other stop starts from default ColorMods.
@@ -523,70 +535,69 @@ namespace Theme_Builder
                 if ((colorModifications.alpha != 100) || (originalColorModifications.alpha != 100))
                 {
                     gs.Stop.schemeClr.alpha = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
-                    // The cast binds before the multiply, so any fraction is dropped first: 37.6
-                    // becomes 37 and is stored as 37000.
-                    gs.Stop.schemeClr.alpha.val = (int)colorModifications.alpha * 1000;
+                    // A fraction is kept: 37.5 is stored as 37500.
+                    gs.Stop.schemeClr.alpha.val = (int)Math.Round(colorModifications.alpha * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.tint != 100) || (originalColorModifications.tint != 100))
                 {
                     gs.Stop.schemeClr.tint = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
-                    gs.Stop.schemeClr.tint.val = (int)colorModifications.tint * 1000;
+                    gs.Stop.schemeClr.tint.val = (int)Math.Round(colorModifications.tint * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.shade != 100) || (originalColorModifications.shade != 100))
                 {
                     gs.Stop.schemeClr.shade = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
-                    gs.Stop.schemeClr.shade.val = (int)colorModifications.shade * 1000;
+                    gs.Stop.schemeClr.shade.val = (int)Math.Round(colorModifications.shade * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.hueMod != 100) || (originalColorModifications.hueMod != 100))
                 {
                     gs.Stop.schemeClr.hueMod = new OfficeOpenXMLInterop.CT_PositivePercentage();
-                    gs.Stop.schemeClr.hueMod.val = (int)colorModifications.hueMod * 1000;
+                    gs.Stop.schemeClr.hueMod.val = (int)Math.Round(colorModifications.hueMod * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.satMod != 100) || (originalColorModifications.satMod != 100))
                 {
                     gs.Stop.schemeClr.satMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.satMod.val = (int)colorModifications.satMod * 1000;
+                    gs.Stop.schemeClr.satMod.val = (int)Math.Round(colorModifications.satMod * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.lumMod != 100) || (originalColorModifications.lumMod != 100))
                 {
                     gs.Stop.schemeClr.lumMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.lumMod.val = (int)colorModifications.lumMod * 1000;
+                    gs.Stop.schemeClr.lumMod.val = (int)Math.Round(colorModifications.lumMod * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.redMod != 100) || (originalColorModifications.redMod != 100))
                 {
                     gs.Stop.schemeClr.redMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.redMod.val = (int)colorModifications.redMod * 1000;
+                    gs.Stop.schemeClr.redMod.val = (int)Math.Round(colorModifications.redMod * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.greenMod != 100) || (originalColorModifications.greenMod != 100))
                 {
                     gs.Stop.schemeClr.greenMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.greenMod.val = (int)colorModifications.greenMod * 1000;
+                    gs.Stop.schemeClr.greenMod.val = (int)Math.Round(colorModifications.greenMod * 1000);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.blueMod != 100) || (originalColorModifications.blueMod != 100))
                 {
                     gs.Stop.schemeClr.blueMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.blueMod.val = (int)colorModifications.blueMod * 1000;
+                    gs.Stop.schemeClr.blueMod.val = (int)Math.Round(colorModifications.blueMod * 1000);
                 }
                 UpdateSelectedColor();
                 UpdateGradientPreview();
             }
-
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -627,10 +638,13 @@ namespace Theme_Builder
 
                 // The current stop
                 GradientStop gs1 = (GradientStop)this.comboBoxGradStops.Items[0];
-                TextureBrush textureBrush = new TextureBrush(Theme_Builder.Properties.Resources.checker);
+                Image checker = Theme_Builder.Properties.Resources.checker;
+                TextureBrush textureBrush = new TextureBrush(checker);
                 // The checker pattern is drawn first so transparent parts of the stops are visible
                 // in the preview.
                 bg.Graphics.FillRectangle(textureBrush, 0, 0, rect.Width, rect.Height);
+                textureBrush.Dispose();
+                checker.Dispose();
                 // Draw the gradient
                 for (int x = 1; x < comboBoxGradStops.Items.Count; x++)
                 {
@@ -649,6 +663,7 @@ namespace Theme_Builder
                     {
                         LinearGradientBrush linGrBrush = new LinearGradientBrush(point1, point2, color1, color2);
                         bg.Graphics.FillRectangle(linGrBrush, point1.X, 0, (point2.X - point1.X), rect.Height);
+                        linGrBrush.Dispose();
                     }
                     gs1 = gs2;
 
@@ -680,6 +695,7 @@ namespace Theme_Builder
                 // Fills the swatch with the stop's color; the panel's checker background shows
                 // through transparent colors.
                 graphics.FillRectangle(brush, rect);
+                brush.Dispose();
 
                 graphics.Dispose();
             }
@@ -959,6 +975,7 @@ namespace Theme_Builder
 			this.textBoxBottomRect.Size = new System.Drawing.Size(38, 20);
 			this.textBoxBottomRect.TabIndex = 7;
 			this.textBoxBottomRect.Text = "100";
+			this.textBoxBottomRect.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
 			// 
 			// label9
 			// 
@@ -976,6 +993,7 @@ namespace Theme_Builder
 			this.textBoxRightRect.Size = new System.Drawing.Size(38, 20);
 			this.textBoxRightRect.TabIndex = 5;
 			this.textBoxRightRect.Text = "100";
+			this.textBoxRightRect.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
 			// 
 			// label8
 			// 
@@ -993,6 +1011,7 @@ namespace Theme_Builder
 			this.textBoxTopRect.Size = new System.Drawing.Size(38, 20);
 			this.textBoxTopRect.TabIndex = 3;
 			this.textBoxTopRect.Text = "100";
+			this.textBoxTopRect.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
 			// 
 			// label7
 			// 
@@ -1019,6 +1038,7 @@ namespace Theme_Builder
 			this.textBoxLeftRect.Size = new System.Drawing.Size(38, 20);
 			this.textBoxLeftRect.TabIndex = 0;
 			this.textBoxLeftRect.Text = "100";
+			this.textBoxLeftRect.Validating += new System.ComponentModel.CancelEventHandler(Validation.Validate_Number);
 			// 
 			// panelGradientPreview
 			// 

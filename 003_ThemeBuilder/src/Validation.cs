@@ -11,6 +11,14 @@ namespace Theme_Builder
         {
             return value >= 0;
         }
+
+        /// <summary>
+        /// Any number passes, negative ones too; only text that does not parse fails.
+        /// </summary>
+        private static bool IsNumber(float value)
+        {
+            return true;
+        }
         
         /// <summary>
         /// Both bounds are inclusive: 0 and 100 pass.
@@ -79,6 +87,16 @@ namespace Theme_Builder
         public static void Validate_PositiveNumber(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ValidateNumber(sender, e, new NumValidater(IsNonNegative), "Please enter a number greater than or equal to 0.", "0");
+        }
+
+        public static void Validate_Number(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            ValidateNumber(sender, e, new NumValidater(IsNumber), "Please enter a number.", "0");
+        }
+
+        public static void Validate_Scale(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            ValidateNumber(sender, e, new NumValidater(IsNumber), "Please enter a number.", "100");
         }
 
         public static void Validate_BetweenZeroAnd360(object sender, System.ComponentModel.CancelEventArgs e)

@@ -60,7 +60,7 @@ namespace Theme_Builder
             return colorModifications;
         }
 
-        private static int ToTheme(double percent)
+        internal static int ToTheme(double percent)
         {
             return (int)Math.Round(percent * 1000);
         }

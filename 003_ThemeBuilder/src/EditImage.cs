@@ -155,13 +155,13 @@ namespace Theme_Builder
                 // The text boxes hold percentages and the fill stores thousandths, so "100"
                 // becomes 100000. Their validation puts back a default for empty or non-numeric
                 // text.
-                imageFill.tile.sx = (int)(Math.Round(double.Parse(textBoxScaleX.Text) * 1000));
+                imageFill.tile.sx = Converters.ToTheme(double.Parse(textBoxScaleX.Text));
                 imageFill.tile.sxSpecified = true;
-                imageFill.tile.sy = (int)(Math.Round(double.Parse(textBoxScaleY.Text) * 1000));
+                imageFill.tile.sy = Converters.ToTheme(double.Parse(textBoxScaleY.Text));
                 imageFill.tile.sySpecified = true;
-                imageFill.tile.tx = (int)(Math.Round(double.Parse(textBoxOffsetX.Text) * 1000));
+                imageFill.tile.tx = Converters.ToTheme(double.Parse(textBoxOffsetX.Text));
                 imageFill.tile.txSpecified = true;
-                imageFill.tile.ty = (int)(Math.Round(double.Parse(textBoxOffsetY.Text) * 1000));
+                imageFill.tile.ty = Converters.ToTheme(double.Parse(textBoxOffsetY.Text));
                 imageFill.tile.tySpecified = true;
             }
             else

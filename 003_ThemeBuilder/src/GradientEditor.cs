@@ -536,63 +536,63 @@ namespace Theme_Builder
                 {
                     gs.Stop.schemeClr.alpha = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
                     // A fraction is kept: 37.5 is stored as 37500.
-                    gs.Stop.schemeClr.alpha.val = (int)Math.Round(colorModifications.alpha * 1000);
+                    gs.Stop.schemeClr.alpha.val = Converters.ToTheme(colorModifications.alpha);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.tint != 100) || (originalColorModifications.tint != 100))
                 {
                     gs.Stop.schemeClr.tint = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
-                    gs.Stop.schemeClr.tint.val = (int)Math.Round(colorModifications.tint * 1000);
+                    gs.Stop.schemeClr.tint.val = Converters.ToTheme(colorModifications.tint);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.shade != 100) || (originalColorModifications.shade != 100))
                 {
                     gs.Stop.schemeClr.shade = new OfficeOpenXMLInterop.CT_PositiveFixedPercentage();
-                    gs.Stop.schemeClr.shade.val = (int)Math.Round(colorModifications.shade * 1000);
+                    gs.Stop.schemeClr.shade.val = Converters.ToTheme(colorModifications.shade);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.hueMod != 100) || (originalColorModifications.hueMod != 100))
                 {
                     gs.Stop.schemeClr.hueMod = new OfficeOpenXMLInterop.CT_PositivePercentage();
-                    gs.Stop.schemeClr.hueMod.val = (int)Math.Round(colorModifications.hueMod * 1000);
+                    gs.Stop.schemeClr.hueMod.val = Converters.ToTheme(colorModifications.hueMod);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.satMod != 100) || (originalColorModifications.satMod != 100))
                 {
                     gs.Stop.schemeClr.satMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.satMod.val = (int)Math.Round(colorModifications.satMod * 1000);
+                    gs.Stop.schemeClr.satMod.val = Converters.ToTheme(colorModifications.satMod);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.lumMod != 100) || (originalColorModifications.lumMod != 100))
                 {
                     gs.Stop.schemeClr.lumMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.lumMod.val = (int)Math.Round(colorModifications.lumMod * 1000);
+                    gs.Stop.schemeClr.lumMod.val = Converters.ToTheme(colorModifications.lumMod);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.redMod != 100) || (originalColorModifications.redMod != 100))
                 {
                     gs.Stop.schemeClr.redMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.redMod.val = (int)Math.Round(colorModifications.redMod * 1000);
+                    gs.Stop.schemeClr.redMod.val = Converters.ToTheme(colorModifications.redMod);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.greenMod != 100) || (originalColorModifications.greenMod != 100))
                 {
                     gs.Stop.schemeClr.greenMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.greenMod.val = (int)Math.Round(colorModifications.greenMod * 1000);
+                    gs.Stop.schemeClr.greenMod.val = Converters.ToTheme(colorModifications.greenMod);
                 }
 
                 // Apply the color modification if it is set now or was set before
                 if ((colorModifications.blueMod != 100) || (originalColorModifications.blueMod != 100))
                 {
                     gs.Stop.schemeClr.blueMod = new OfficeOpenXMLInterop.CT_Percentage();
-                    gs.Stop.schemeClr.blueMod.val = (int)Math.Round(colorModifications.blueMod * 1000);
+                    gs.Stop.schemeClr.blueMod.val = Converters.ToTheme(colorModifications.blueMod);
                 }
                 UpdateSelectedColor();
                 UpdateGradientPreview();

@@ -73,7 +73,7 @@ namespace Theme_Builder
         /// <summary>
         /// The three bytes of an srgbClr value, red first.
         /// </summary>
-        public static byte[] ColorToByteRBG(Color color)
+        public static byte[] ColorToByteRGB(Color color)
         {
             return new byte[] { color.R, color.G, color.B };
         }

@@ -44,7 +44,7 @@ namespace Theme_Builder
             else if (this.comboBoxColorChooser.Text == "Custom Color")
             {
                 solidFill.srgbClr = new OfficeOpenXMLInterop.CT_SRgbColor();
-                solidFill.srgbClr.val = Converters.ColorToByteRBG(this.panelColor.BackColor);
+                solidFill.srgbClr.val = Converters.ColorToByteRGB(this.panelColor.BackColor);
             }
             else
             {

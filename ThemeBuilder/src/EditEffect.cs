@@ -175,7 +175,7 @@ namespace Theme_Builder
                     case "Outer Shadow":
                         Thm.CT_OuterShadowEffect outerShadow = new Thm.CT_OuterShadowEffect();
                         outerShadow.srgbClr = new Thm.CT_SRgbColor();
-                        outerShadow.srgbClr.val = Converters.ColorToByteRBG(System.Drawing.Color.Black);
+                        outerShadow.srgbClr.val = Converters.ColorToByteRGB(System.Drawing.Color.Black);
                         outerShadow.srgbClr.alpha = new Thm.CT_PositiveFixedPercentage();
                         // DrawingML percentages are in thousandths of a percent, so 75000 is 75%
                         // alpha on the black shadow.
@@ -185,7 +185,7 @@ namespace Theme_Builder
                     case "Inner Shadow":
                         Thm.CT_InnerShadowEffect innerShadow = new Thm.CT_InnerShadowEffect();
                         innerShadow.srgbClr = new Thm.CT_SRgbColor();
-                        innerShadow.srgbClr.val = Converters.ColorToByteRBG(System.Drawing.Color.Black);
+                        innerShadow.srgbClr.val = Converters.ColorToByteRGB(System.Drawing.Color.Black);
                         innerShadow.srgbClr.alpha = new Thm.CT_PositiveFixedPercentage();
                         innerShadow.srgbClr.alpha.val = 75000;
                         this.listBoxEffects.Items.Add(innerShadow);

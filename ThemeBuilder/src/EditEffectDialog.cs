@@ -77,7 +77,7 @@ namespace Theme_Builder {
                 if (this.colorChanged) {
                     result = new CT_Color();
                     result.srgbClr = new CT_SRgbColor();
-                    result.srgbClr.val = Converters.ColorToByteRBG(this.panelColor.BackColor);
+                    result.srgbClr.val = Converters.ColorToByteRGB(this.panelColor.BackColor);
                 }
                 int alpha = Percent(this.textBoxAlpha);
                 CT_PositiveFixedPercentage alphaValue = (alpha == 100000) ? null : new CT_PositiveFixedPercentage { val = alpha };

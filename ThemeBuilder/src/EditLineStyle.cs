@@ -45,7 +45,7 @@ namespace Theme_Builder
                 {
                     outStyle.solidFill = new CT_SolidColorFillProperties();
                     outStyle.solidFill.srgbClr = new CT_SRgbColor();
-                    outStyle.solidFill.srgbClr.val = Converters.ColorToByteRBG(panelLineColor.BackColor);
+                    outStyle.solidFill.srgbClr.val = Converters.ColorToByteRGB(panelLineColor.BackColor);
                 }
 
                 // Office Open XML stores line width in EMUs, 12700 per point, so 1.25 pt becomes

@@ -293,18 +293,18 @@ namespace Theme_Builder
                             // At least two items are needed. Otherwise the colour modifications
                             // keep their previous values, although the duotone box is still
                             // checked.
-                            if (((Array)duotone.Items).Length >= 2)
+                            if (duotone.Items.Length >= 2)
                             {
                                 // Only scheme colours are read back. Any other colour type in a
                                 // slot leaves that slot's modifications unchanged.
-                                if (((Array)duotone.Items).GetValue(0).GetType() == typeof(OfficeOpenXMLInterop.CT_SchemeColor))
+                                if (duotone.Items[0].GetType() == typeof(OfficeOpenXMLInterop.CT_SchemeColor))
                                 {
-                                    OfficeOpenXMLInterop.CT_SchemeColor colorSetting = (OfficeOpenXMLInterop.CT_SchemeColor)((Array)duotone.Items).GetValue(0);
+                                    OfficeOpenXMLInterop.CT_SchemeColor colorSetting = (OfficeOpenXMLInterop.CT_SchemeColor)duotone.Items[0];
                                     color1Mods = Converters.GetColorModifications(colorSetting);
                                 }
-                                if (((Array)duotone.Items).GetValue(1).GetType() == typeof(OfficeOpenXMLInterop.CT_SchemeColor))
+                                if (duotone.Items[1].GetType() == typeof(OfficeOpenXMLInterop.CT_SchemeColor))
                                 {
-                                    OfficeOpenXMLInterop.CT_SchemeColor colorSetting = (OfficeOpenXMLInterop.CT_SchemeColor)((Array)duotone.Items).GetValue(1);
+                                    OfficeOpenXMLInterop.CT_SchemeColor colorSetting = (OfficeOpenXMLInterop.CT_SchemeColor)duotone.Items[1];
                                     color2Mods = Converters.GetColorModifications(colorSetting);
                                 }
                                 UpdateColors();
@@ -377,7 +377,7 @@ namespace Theme_Builder
             if (img.Width > img.Height)
             {
                 // image is wider - fit to width
-                float aspectRatio = (float)img.Height / (float)img.Width;
+                float aspectRatio = (float)img.Height / img.Width;
 
                 pictureBoxImage.Width = maxWidth;
                 pictureBoxImage.Height = (int)(maxWidth * aspectRatio);
@@ -392,7 +392,7 @@ namespace Theme_Builder
             else if (img.Width < img.Height)
             {
                 // image is taller - fit to height
-                float aspectRatio = (float)img.Width / (float)img.Height;
+                float aspectRatio = (float)img.Width / img.Height;
                 pictureBoxImage.Height = maxHeigth;
                 pictureBoxImage.Width = (int)(maxHeigth * aspectRatio);
                 if (pictureBoxImage.Width > maxWidth)

@@ -409,27 +409,27 @@ namespace Theme_Builder {
                 this.checkBoxRotateWithShape.Checked = value.rotWithShape;
                 // ToString and float.Parse both use the current culture, so text written here
                 // parses back in the getter under the same culture.
-                this.textBoxBlurRad.Text = (((float) value.blurRad) / 12700f).ToString();
-                this.textBoxOffsetDir.Text = (((float) value.dir) / 60000f).ToString();
-                this.textBoxFadeDir.Text = (((float) value.fadeDir) / 60000f).ToString();
-                this.textBoxDist.Text = (((float) value.dist) / 12700f).ToString();
-                this.textBoxAlphaEnd.Text = (((float) value.endA) / 1000f).ToString();
-                this.textBoxAlphaStart.Text = (((float) value.stA) / 1000f).ToString();
-                this.textBoxPosEnd.Text = (((float) value.endPos) / 1000f).ToString();
-                this.textBoxPosStart.Text = (((float) value.stPos) / 1000f).ToString();
+                this.textBoxBlurRad.Text = (value.blurRad / 12700f).ToString();
+                this.textBoxOffsetDir.Text = (value.dir / 60000f).ToString();
+                this.textBoxFadeDir.Text = (value.fadeDir / 60000f).ToString();
+                this.textBoxDist.Text = (value.dist / 12700f).ToString();
+                this.textBoxAlphaEnd.Text = (value.endA / 1000f).ToString();
+                this.textBoxAlphaStart.Text = (value.stA / 1000f).ToString();
+                this.textBoxPosEnd.Text = (value.endPos / 1000f).ToString();
+                this.textBoxPosStart.Text = (value.stPos / 1000f).ToString();
                 // Zero skew leaves the box as it is, which is "0" on a new dialog.
                 if (value.kx != 0) {
-                    this.textBoxSkewX.Text = (((float) value.kx) / 60000f).ToString();
+                    this.textBoxSkewX.Text = (value.kx / 60000f).ToString();
                 }
                 if (value.ky != 0) {
-                    this.textBoxSkewY.Text = (((float) value.ky) / 60000f).ToString();
+                    this.textBoxSkewY.Text = (value.ky / 60000f).ToString();
                 }
                 // 0x186a0 is 100000, i.e. 100%. Both it and 0 leave the box at its "100" default.
                 if ((value.sx != 0) && (value.sx != 0x186a0)) {
-                    this.textBoxScaleX.Text = (((float) value.sx) / 1000f).ToString();
+                    this.textBoxScaleX.Text = (value.sx / 1000f).ToString();
                 }
                 if ((value.sy != 0) && (value.sy != 0x186a0)) {
-                    this.textBoxScaleY.Text = (((float) value.sy) / 1000f).ToString();
+                    this.textBoxScaleY.Text = (value.sy / 1000f).ToString();
                 }
             }
         }

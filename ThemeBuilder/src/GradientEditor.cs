@@ -186,7 +186,7 @@ namespace Theme_Builder
                 if (gradFill.lin.angSpecified)
                 {
                     // Reverses the 60000-per-degree scaling used when saving.
-                    numericUpDownAngle.Value = (decimal)gradFill.lin.ang / (decimal)60000;
+                    numericUpDownAngle.Value = (decimal)gradFill.lin.ang / 60000;
                 }
             }
             // Non linear (circle or rect)
@@ -340,7 +340,7 @@ namespace Theme_Builder
             // The track bar holds whole numbers from 0 to 100, so dragging it snaps the stop to
             // whole percents. SyncControls moves the numeric box, whose ValueChanged handler then
             // updates the stop.
-            controlSyncStopPos.SyncControls((decimal)trackBarStopPos.Value);
+            controlSyncStopPos.SyncControls(trackBarStopPos.Value);
         }
 
         private void numericUpDownStopPos_ValueChanged(object sender, EventArgs e)
@@ -374,7 +374,7 @@ namespace Theme_Builder
                 // Setting Value raises numericUpDownStopPos_ValueChanged, which syncs the track
                 // bar and writes the position straight back to the stop. For example, pos 37500
                 // shows as 37.5 and is stored again as 37500.
-                numericUpDownStopPos.Value = (decimal)gs.Stop.pos / (decimal)1000;
+                numericUpDownStopPos.Value = (decimal)gs.Stop.pos / 1000;
             }
 
             // Update the color;
@@ -655,8 +655,8 @@ namespace Theme_Builder
 
                     // Positions map linearly across the panel width. For example, on a 245-pixel
                     // panel, pos 50000 gives x = 122.5.
-                    point1.X = (float)gs1.Stop.pos / (float)100000 * width;
-                    point2.X = (float)gs2.Stop.pos / (float)100000 * width;
+                    point1.X = (float)gs1.Stop.pos / 100000 * width;
+                    point2.X = (float)gs2.Stop.pos / 100000 * width;
 
                     // Fill in a gradient
                     if (point1.X < point2.X)

@@ -424,11 +424,11 @@ namespace Theme_Builder {
                 if (value.ky != 0) {
                     this.textBoxSkewY.Text = (value.ky / 60000f).ToString();
                 }
-                // 0x186a0 is 100000, i.e. 100%. Both it and 0 leave the box at its "100" default.
-                if ((value.sx != 0) && (value.sx != 0x186a0)) {
+                // 100000 is 100%. Both it and 0 leave the box at its "100" default.
+                if ((value.sx != 0) && (value.sx != 100000)) {
                     this.textBoxScaleX.Text = (value.sx / 1000f).ToString();
                 }
-                if ((value.sy != 0) && (value.sy != 0x186a0)) {
+                if ((value.sy != 0) && (value.sy != 100000)) {
                     this.textBoxScaleY.Text = (value.sy / 1000f).ToString();
                 }
             }
